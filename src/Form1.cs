@@ -129,7 +129,7 @@ namespace FloodFill2015
                     Interaction.MsgBox("You just clicked that color!");
                 }
                 checkwin();
-                if (c == maxmoves)
+                if (c == maxmoves && w < (maxsize - 1) * (maxsize - 1))
                 {
                     gameover();
                 }
