@@ -47,16 +47,16 @@ namespace FloodFill2015
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(ResetToolStripMenuItem_Click);
+                EventHandler handler = new EventHandler(ResetToolStripMenuItem_Click);
                 if (_ResetToolStripMenuItem != null)
                 {
-                    _ResetToolStripMenuItem.Click -= value_default;
+                    _ResetToolStripMenuItem.Click -= handler;
                 }
 
                 _ResetToolStripMenuItem = value;
                 if (_ResetToolStripMenuItem != null)
                 {
-                    _ResetToolStripMenuItem.Click += value_default;
+                    _ResetToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -81,16 +81,16 @@ namespace FloodFill2015
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(EasyToolStripMenuItem_Click);
+                EventHandler handler = new EventHandler(EasyToolStripMenuItem_Click);
                 if (_EasyToolStripMenuItem != null)
                 {
-                    _EasyToolStripMenuItem.Click -= value_default;
+                    _EasyToolStripMenuItem.Click -= handler;
                 }
 
                 _EasyToolStripMenuItem = value;
                 if (_EasyToolStripMenuItem != null)
                 {
-                    _EasyToolStripMenuItem.Click += value_default;
+                    _EasyToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -109,16 +109,16 @@ namespace FloodFill2015
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(MediumToolStripMenuItem_Click);
+                EventHandler handler = new EventHandler(MediumToolStripMenuItem_Click);
                 if (_MediumToolStripMenuItem != null)
                 {
-                    _MediumToolStripMenuItem.Click -= value_default;
+                    _MediumToolStripMenuItem.Click -= handler;
                 }
 
                 _MediumToolStripMenuItem = value;
                 if (_MediumToolStripMenuItem != null)
                 {
-                    _MediumToolStripMenuItem.Click += value_default;
+                    _MediumToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -137,16 +137,16 @@ namespace FloodFill2015
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(HardToolStripMenuItem_Click);
+                EventHandler handler = new EventHandler(HardToolStripMenuItem_Click);
                 if (_HardToolStripMenuItem != null)
                 {
-                    _HardToolStripMenuItem.Click -= value_default;
+                    _HardToolStripMenuItem.Click -= handler;
                 }
 
                 _HardToolStripMenuItem = value;
                 if (_HardToolStripMenuItem != null)
                 {
-                    _HardToolStripMenuItem.Click += value_default;
+                    _HardToolStripMenuItem.Click += handler;
                 }
             }
         }
