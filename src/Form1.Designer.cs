@@ -178,7 +178,7 @@ namespace FloodFill2015
             // hardLabel
             // 
             hardLabel.AutoSize = true;
-            hardLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            hardLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             hardLabel.ForeColor = Color.MediumSeaGreen;
             hardLabel.Location = new System.Drawing.Point(100, 300);
             hardLabel.Name = "hardLabel";
@@ -190,7 +190,7 @@ namespace FloodFill2015
             // mediumLabel
             // 
             mediumLabel.AutoSize = true;
-            mediumLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            mediumLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             mediumLabel.ForeColor = Color.MediumSeaGreen;
             mediumLabel.Location = new System.Drawing.Point(100, 200);
             mediumLabel.Name = "mediumLabel";
@@ -208,7 +208,7 @@ namespace FloodFill2015
             // easyLabel
             // 
             easyLabel.AutoSize = true;
-            easyLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            easyLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             easyLabel.ForeColor = Color.MediumSeaGreen;
             easyLabel.Location = new System.Drawing.Point(100, 100);
             easyLabel.Name = "easyLabel";
@@ -253,7 +253,7 @@ namespace FloodFill2015
             // 
             // ClickLabel
             // 
-            ClickLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            ClickLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             ClickLabel.Location = new System.Drawing.Point(360, -102);
             ClickLabel.Name = "ClickLabel";
             ClickLabel.Size = new System.Drawing.Size(90, 24);
@@ -263,7 +263,7 @@ namespace FloodFill2015
             // 
             // Label4
             // 
-            Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label4.Location = new System.Drawing.Point(635, 40);
             Label4.Name = "Label4";
             Label4.Size = new System.Drawing.Size(90, 24);
